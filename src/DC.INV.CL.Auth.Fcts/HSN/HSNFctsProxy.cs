@@ -1,5 +1,5 @@
 using System;
-using ELDATRA.DC.INV.CL.Log;
+using ELDATRA.DC.INV.Log;
 using ELDATRA.DC.INV.CL.Common;
 
 using com.dc.countryIn.fe.entity;
