@@ -73,7 +73,6 @@ namespace ELDATRA.DC.INV.CL.AuthCommon
             // 
             this.clExTxtContact.FieldsName = "联系人";
             this.clExTxtContact.Location = new System.Drawing.Point(120, 48);
-            this.clExTxtContact.MaxLength = 64;
             this.clExTxtContact.MustBeEntered = true;
             this.clExTxtContact.Name = "clExTxtContact";
             this.clExTxtContact.ShowMark = true;
@@ -92,7 +91,6 @@ namespace ELDATRA.DC.INV.CL.AuthCommon
             // 
             this.clExTxtTel.FieldsName = "联系电话";
             this.clExTxtTel.Location = new System.Drawing.Point(520, 48);
-            this.clExTxtTel.MaxLength = 32;
             this.clExTxtTel.MustBeEntered = true;
             this.clExTxtTel.Name = "clExTxtTel";
             this.clExTxtTel.ShowMark = true;
@@ -111,7 +109,6 @@ namespace ELDATRA.DC.INV.CL.AuthCommon
             // 
             this.clExTxtRemark.FieldsName = "备注";
             this.clExTxtRemark.Location = new System.Drawing.Point(120, 76);
-            this.clExTxtRemark.MaxLength = 256;
             this.clExTxtRemark.Name = "clExTxtRemark";
             this.clExTxtRemark.Size = new System.Drawing.Size(620, 21);
             this.clExTxtRemark.TabIndex = 3;

@@ -13,7 +13,6 @@ using System.Threading;
 using com.dc.countryIn.fe.entity;
 using ELDATRA.DC.INV.CL.auth.Fcts;
 using ELDATRA.DC.INV.CL.Common;
-using ELDATRA.DC.INV.CL.Common.BankInfoSel;
 
 namespace FdiServer
 {
