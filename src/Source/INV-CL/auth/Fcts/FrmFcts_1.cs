@@ -226,6 +226,10 @@ namespace ELDATRA.DC.INV.CL.auth.Fcts
                         fdi035a.AMTREG = 0;
                         fdi035a.AMTUSD = 0;
 
+                        if (ENTITY.FDI035ADS == null)
+                        {
+                            ENTITY.FDI035ADS = new List<Fdi035a>();
+                        }
                         ENTITY.FDI035ADS.Add(fdi035a);
                     }
                 }
