@@ -46,7 +46,7 @@ namespace ELDATRA.DC.INV.CL.auth.Fcts
         /// </summary>
         /// <param name="businessMain">BusinessMain</param>
         public FrmFcts_1(BaseMain businessMain)
-            : base(businessMain, "FrmFcts_1")
+            : base(businessMain, FctsConst.C_FRM_ID_1)
         {
             InitializeComponent();
 

@@ -23,7 +23,7 @@ namespace ELDATRA.DC.INV.CL.auth.Fcts
         }
 
         public FrmFcts_2(BaseMain businessMain)
-            : base(businessMain, "FrmFcts_2", new ButtonEnum[0])
+            : base(businessMain, FctsConst.C_FRM_ID_2, new ButtonEnum[0])
         {
             InitializeComponent();
             this.Buttons = new ButtonEnum[] { ButtonEnum.Save, ButtonEnum.Submit };
