@@ -155,26 +155,26 @@ namespace ELDATRA.DC.INV.CL.auth.Fcts
             lblEnName.Text = SystemContext.GetUser().OrgName;
 
             // 绑定list
-            foreach (Fdi013 dataTable in fctsBean.FDI013DS)
+            foreach (Fdi013 fdi013 in fctsBean.FDI013DS)
             {
                 DataGridViewRow dataGridViewRow = clDgvFDI35.Rows[clDgvFDI35.Rows.Add()];
 
                 dataGridViewRow.Cells[0].Value = false;
-                dataGridViewRow.Cells[1].Value = dataTable.ID.FERNO;
-                dataGridViewRow.Cells[2].Value = dataTable.ID.FINVCODE;
-                dataGridViewRow.Cells[3].Value = dataTable.FINVNAME;
+                dataGridViewRow.Cells[1].Value = fdi013.ID.FERNO;
+                dataGridViewRow.Cells[2].Value = fdi013.ID.FINVCODE;
+                dataGridViewRow.Cells[3].Value = fdi013.FINVNAME;
                 dataGridViewRow.Cells[4].Value = SystemContext.GetFdi003().REGCURNAME;
-                dataGridViewRow.Cells[5].Value = dataTable.ID.INVCODE;
-                dataGridViewRow.Cells[6].Value = dataTable.INVNAME;
-                dataGridViewRow.Cells[7].Value = dataTable.SAFENAME;
-                dataGridViewRow.Cells[8].Value = dataTable.TSAMT;
-                dataGridViewRow.Cells[9].Value = dataTable.ACCREINVAMT;
-                dataGridViewRow.Cells[10].Value = dataTable.ACCCOAMT;
-                dataGridViewRow.Cells[11].Value = dataTable.HANDLEPLAN;
-                dataGridViewRow.Cells[12].Value = dataTable.OPERDATE.ToShortDateString();
-                dataGridViewRow.Cells[13].Value = dataTable.CTRCODE;
-                dataGridViewRow.Cells[14].Value = dataTable.CTRNAME;
-                dataGridViewRow.Cells[15].Value = dataTable.SAFECODE;
+                dataGridViewRow.Cells[5].Value = fdi013.ID.INVCODE;
+                dataGridViewRow.Cells[6].Value = fdi013.INVNAME;
+                dataGridViewRow.Cells[7].Value = fdi013.SAFENAME;
+                dataGridViewRow.Cells[8].Value = fdi013.TSAMT;
+                dataGridViewRow.Cells[9].Value = fdi013.ACCREINVAMT;
+                dataGridViewRow.Cells[10].Value = fdi013.ACCCOAMT;
+                dataGridViewRow.Cells[11].Value = fdi013.HANDLEPLAN;
+                dataGridViewRow.Cells[12].Value = fdi013.OPERDATE.ToShortDateString();
+                dataGridViewRow.Cells[13].Value = fdi013.CTRCODE;
+                dataGridViewRow.Cells[14].Value = fdi013.CTRNAME;
+                dataGridViewRow.Cells[15].Value = fdi013.SAFECODE;
             }
 
             SelFinvState();
@@ -386,26 +386,26 @@ namespace ELDATRA.DC.INV.CL.auth.Fcts
         /// <returns>bool ture or false</returns>
         private bool CheckSameSafeCode(CLDataGridView clDgvFDI35)
         {
-            string safeCodeTemp = string.Empty;
-            int temp = 0;
+            string firstSafeCode = string.Empty;
+            int selCount = 0;
 
             for (int i = 0; i < clDgvFDI35.Rows.Count; i++)
             {
                 if (Convert.ToBoolean(clDgvFDI35.Rows[i].Cells[0].Value))
                 {
-                    if (temp.Equals(0))
+                    if (selCount.Equals(0))
                     {
-                        safeCodeTemp = clDgvFDI35.Rows[i].Cells[15].Value.ToString();
+                        firstSafeCode = clDgvFDI35.Rows[i].Cells[15].Value.ToString();
 
                     }
 
-                    if (!safeCodeTemp.Equals(clDgvFDI35.Rows[i].Cells[15].Value))
+                    if (!firstSafeCode.Equals(clDgvFDI35.Rows[i].Cells[15].Value))
                     {
                         MessageHelper.ShowMsg("BUZZ04CM0008");
                         return false;
                     }
 
-                    temp++;
+                    selCount++;
 
                 }
             }
