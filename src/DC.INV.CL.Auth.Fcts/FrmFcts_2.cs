@@ -64,9 +64,9 @@ namespace ELDATRA.DC.INV.CL.auth.Fcts
             try
             {
                 Logger.InfoMethodStart(this.GetType(), System.Reflection.MethodBase.GetCurrentMethod().Name);
-                bool flag = AuthCommonMain.AmtSum(Convert.ToDouble(clExTxtAmt.Text),
+                bool amtSumMatches = AuthCommonMain.AmtSum(Convert.ToDouble(clExTxtAmt.Text),
                     GetAmtEvery(),GetAmtFinvs());
-                if (flag)
+                if (amtSumMatches)
                 {
                     this.entity = (FctsBean)this.BusinessData;
                     CommonHSNProxy CHP = new CommonHSNProxy();
@@ -130,7 +130,7 @@ namespace ELDATRA.DC.INV.CL.auth.Fcts
             catch (com.dc.commons.exception.ErrorException ee)
             {
                 Message.MessageHelper.ShowMsg(ee);
-                return false; ;
+                return false;
             }
             catch (Exception ex)
             {
@@ -219,18 +219,18 @@ namespace ELDATRA.DC.INV.CL.auth.Fcts
             this.clExTxtRemark.Text = fdi035.REMARK;
 
             DataGridViewRow row;
-            foreach (com.dc.countryIn.auth.entity.Fdi035a fdis in this.entity.FDI035ADS)
+            foreach (com.dc.countryIn.auth.entity.Fdi035a fdi035a in this.entity.FDI035ADS)
             {
                 row = clDgvFDI035A.Rows[this.clDgvFDI035A.Rows.Add()];
-                row.Cells[0].Value = fdis.ID.FERNO;
-                row.Cells[1].Value = fdis.ID.FINVCODE;
-                row.Cells[2].Value = fdis.FINVNAME;
-                row.Cells[3].Value = fdis.CTRNAME;
-                row.Cells[4].Value = fdis.ID.CINVCODE;
-                row.Cells[5].Value = fdis.CINVNAME;
-                row.Cells[6].Value = fdis.RCVUSR;
-                row.Cells[7].Value = fdis.AMT;
-                row.Cells[8].Value = fdis.FLAG;
+                row.Cells[0].Value = fdi035a.ID.FERNO;
+                row.Cells[1].Value = fdi035a.ID.FINVCODE;
+                row.Cells[2].Value = fdi035a.FINVNAME;
+                row.Cells[3].Value = fdi035a.CTRNAME;
+                row.Cells[4].Value = fdi035a.ID.CINVCODE;
+                row.Cells[5].Value = fdi035a.CINVNAME;
+                row.Cells[6].Value = fdi035a.RCVUSR;
+                row.Cells[7].Value = fdi035a.AMT;
+                row.Cells[8].Value = fdi035a.FLAG;
             }
             this.clDgvFDI035A.SetColumnReadOnly(0, true);
             this.clDgvFDI035A.SetColumnReadOnly(1, true);
@@ -241,11 +241,11 @@ namespace ELDATRA.DC.INV.CL.auth.Fcts
             adjust_dgv(clDgvFDI035A);
         }
         //集成返回数据获取
-        private void GetDataBuzz(bool flag)
+        private void GetDataBuzz(bool isCommit)
         {
             this.entity = (FctsBean)this.BusinessData;
             com.dc.countryIn.auth.entity.Fdi035 fdi035 = this.entity.FDI035DS;
-            if (flag)
+            if (isCommit)
             {
                 if (string.IsNullOrEmpty(fdi035.VPFNO))
                 {
@@ -305,11 +305,11 @@ namespace ELDATRA.DC.INV.CL.auth.Fcts
             for (int i = 0; i < this.clDgvFDI035A.Rows.Count; i++)
             {
                 //币种编码
-                com.dc.countryIn.auth.entity.Fdi035a entity = this.entity.FDI035ADS[i];
-                entity.CUR = this.clExCbCur.SelectedStringValue;
-                entity.CURNAME = CommonType.GetTypeText("CURRENCY", entity.CUR);
-                entity.RCVUSR = this.clDgvFDI035A.Rows[i].Cells[6].Value.ToString();
-                entity.AMT = Convert.ToDouble(CLFormat.UnformattedToTextMode(this.clTxtColAmt.TextMode, this.clDgvFDI035A.Rows[i].Cells[7].Value.ToString()));
+                com.dc.countryIn.auth.entity.Fdi035a fdi035a = this.entity.FDI035ADS[i];
+                fdi035a.CUR = this.clExCbCur.SelectedStringValue;
+                fdi035a.CURNAME = CommonType.GetTypeText("CURRENCY", fdi035a.CUR);
+                fdi035a.RCVUSR = this.clDgvFDI035A.Rows[i].Cells[6].Value.ToString();
+                fdi035a.AMT = Convert.ToDouble(CLFormat.UnformattedToTextMode(this.clTxtColAmt.TextMode, this.clDgvFDI035A.Rows[i].Cells[7].Value.ToString()));
             }
         }
 
